@@ -12,7 +12,8 @@ namespace SqlServerStandIn
         static readonly Regex Exec = new Regex(@"^\s*EXEC\s+@RETURN_VALUE\s*=\s*\[dbo\]\.\[(\w+)\](.*)$", RegexOptions.Singleline);
         static readonly Regex ExecArgument = new Regex(@"@(\w+)\s*=\s*(@\w+)");
         static readonly Regex ScopeIdentity = new Regex(@"SELECT\s+CONVERT\s*\(\s*Int\s*,\s*SCOPE_IDENTITY\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
-        static readonly Regex Top = new Regex(@"^(\s*SELECT\s+)TOP\s*\((\d+)\)", RegexOptions.IgnoreCase);
+        static readonly Regex ReadBack = new Regex(@"\r?\n\r?\n(?=SELECT\s)");
+        static readonly Regex Top = new Regex(@"SELECT\s+TOP\s*\((\d+)\)", RegexOptions.IgnoreCase | RegexOptions.RightToLeft);
 
         readonly MySqlCommand inner = new MySqlCommand();
         SqlServerStandInConnection connection;
@@ -97,11 +98,18 @@ namespace SqlServerStandIn
                 return;
             }
             var text = CommandText.Replace("[dbo].", "");
-            text = ScopeIdentity.Replace(text, ";\r\nSELECT LAST_INSERT_ID()");
-            var top = Top.Match(text);
-            if (top.Success)
+            text = ScopeIdentity.Replace(text, "SELECT LAST_INSERT_ID()");
+            text = ReadBack.Replace(text, ";\r\n");
+            // SELECT TOP (n) ... -> SELECT ... LIMIT n, at the end of that (sub)query; innermost first.
+            for (var top = Top.Match(text); top.Success; top = Top.Match(text))
             {
-                text = Top.Replace(text, "$1", 1) + "\r\nLIMIT " + top.Groups[2].Value;
+                var end = top.Index + top.Length;
+                for (var depth = 0; end < text.Length && (depth > 0 || text[end] != ')'); end++)
+                {
+                    depth += text[end] == '(' ? 1 : text[end] == ')' ? -1 : 0;
+                }
+                text = text.Substring(0, top.Index) + "SELECT" + text.Substring(top.Index + top.Length, end - top.Index - top.Length)
+                    + "\r\nLIMIT " + top.Groups[1].Value + text.Substring(end);
             }
             inner.CommandType = CommandType;
             inner.CommandText = text;
