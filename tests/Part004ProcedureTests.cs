@@ -18,6 +18,8 @@ namespace RecruitmentAgency.Models.Cv.Tests
             using (var context = Part004Tests.Connect())
             {
                 Assert.Equal(0, context.up_ValidateUsername(username).Single().Column1);
+                Assert.ThrowsAny<Exception>(() => context.up_Register("Dr", "Ada", null, "Byron", null, username, "Secret1", "Unknown", "Email", 1, null));
+                Assert.Equal(0, context.up_ValidateUsername(username).Single().Column1);
                 var personId = Register(context, username);
                 Assert.True(personId > 0);
                 Assert.Equal(1, context.up_ValidateUsername(username).Single().Column1);
