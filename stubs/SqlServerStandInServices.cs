@@ -2,16 +2,18 @@
 // SqlProviderServices gives the SQL Server 2008 manifest and the T-SQL; the commands are the stand-in's.
 // Registered in App.config's entityFramework providers, it also hands EF6 the stand-in's provider factory.
 using System.Data.Common;
-using System.Data.Entity.Infrastructure.DependencyResolution;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Infrastructure;
+using System.Data.Entity.Infrastructure.DependencyResolution;
 using System.Data.Entity.SqlServer;
 
 namespace SqlServerStandIn
 {
     public sealed class SqlServerStandInServices : DbProviderServices, IProviderInvariantName
     {
+        const string InvariantName = "System.Data.SqlClient";
+
         public static readonly SqlServerStandInServices Instance = new SqlServerStandInServices();
 
         SqlServerStandInServices()
@@ -19,8 +21,6 @@ namespace SqlServerStandIn
             AddDependencyResolver(new SingletonDependencyResolver<DbProviderFactory>(SqlServerStandInFactory.Instance, InvariantName));
             AddDependencyResolver(new SingletonDependencyResolver<IProviderInvariantName>(this, SqlServerStandInFactory.Instance));
         }
-
-        const string InvariantName = "System.Data.SqlClient";
 
         public string Name => InvariantName;
 
