@@ -11,7 +11,6 @@ namespace SqlServerStandIn
     {
         static readonly Regex Exec = new Regex(@"^\s*EXEC\s+@RETURN_VALUE\s*=\s*\[dbo\]\.\[(\w+)\](.*)$", RegexOptions.Singleline);
         static readonly Regex ExecArgument = new Regex(@"@(\w+)\s*=\s*(@\w+)");
-        static readonly Regex ScopeIdentity = new Regex(@"SELECT\s+CONVERT\s*\(\s*Int\s*,\s*SCOPE_IDENTITY\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
         static readonly Regex ReadBack = new Regex(@"\r?\n\r?\n(?=SELECT\s)");
         static readonly Regex Top = new Regex(@"SELECT\s+TOP\s*\((\d+)\)", RegexOptions.IgnoreCase | RegexOptions.RightToLeft);
 
@@ -94,11 +93,9 @@ namespace SqlServerStandIn
                 {
                     inner.Parameters[argument.Groups[2].Value].ParameterName = "@" + argument.Groups[1].Value;
                 }
-                inner.Parameters["@RETURN_VALUE"].Direction = ParameterDirection.Output;
                 return;
             }
-            var text = CommandText.Replace("[dbo].", "");
-            text = ScopeIdentity.Replace(text, "SELECT LAST_INSERT_ID()");
+            var text = CommandText.Replace("[dbo].", "").Replace("CONVERT(Int,SCOPE_IDENTITY())", "LAST_INSERT_ID()");
             text = ReadBack.Replace(text, ";\r\n");
             // SELECT TOP (n) ... -> SELECT ... LIMIT n, at the end of that (sub)query; innermost first.
             for (var top = Top.Match(text); top.Success; top = Top.Match(text))
