@@ -22,7 +22,7 @@ namespace RecruitmentAgency.Models.Cv.Example
             var lastName = args.Length > 1 ? args[1] : "Lovelace";
             var username = args.Length > 2 ? args[2] : firstName.ToLowerInvariant();
 
-            using (var db = new P4.RecruitmentDatabaseDataContext(Connect("appuser_RecruitmentAgency")))
+            using (var db = new P4.RecruitmentDatabaseDataContext(Connect("appuser_RecruitmentAgencyConnectionString1")))
             {
                 if (db.up_ValidateUsername(username).Single().Column1 > 0)
                 {
@@ -57,7 +57,7 @@ namespace RecruitmentAgency.Models.Cv.Example
                 Console.WriteLine($"003: {person.FirstName} {person.LastName} (PersonId {person.PersonId}) lives at {address.StreetAddressOne}, {address.City}");
             }
 
-            using (var db = new dbDataContext(Connect("SoftwareEngineeringTools")))
+            using (var db = new dbDataContext(Connect("SoftwareEngineeringToolsConnectionString")))
             {
                 db.PersonalDetails.InsertOnSubmit(new PersonalDetail { FirstName = firstName, LastName = lastName });
                 db.SubmitChanges();

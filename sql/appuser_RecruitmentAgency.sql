@@ -246,7 +246,7 @@ BEGIN
     SET a.StreetAddressOne = StreetAddress1, a.StreetAddressTwo = StreetAddress2, a.Postcode = Postcode, a.City = City,
       a.County = County
     WHERE pa.Persons_PersonId = PersonId;
-  ELSE
+  ELSEIF EXISTS (SELECT 1 FROM persons p WHERE p.PersonId = PersonId) THEN
     INSERT INTO addresses (StreetAddressOne, StreetAddressTwo, Postcode, City, County)
     VALUES (StreetAddress1, StreetAddress2, Postcode, City, County);
     INSERT INTO person_address (Addresses_AddressId, Persons_PersonId) VALUES (LAST_INSERT_ID(), PersonId);

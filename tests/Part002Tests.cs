@@ -10,7 +10,7 @@ namespace RecruitmentAgency.Models.Cv.Tests
         public void PersonalDetailsAreInsertedWithTheirIdentityAndQueriedByLastName()
         {
             var lastName = "Lovelace" + Guid.NewGuid();
-            using (var context = new dbDataContext(Database.Connect("SoftwareEngineeringTools")))
+            using (var context = new dbDataContext(Database.Connect("SoftwareEngineeringToolsConnectionString")))
             {
                 var ada = new PersonalDetail { FirstName = "Ada", LastName = lastName };
                 var alan = new PersonalDetail { FirstName = "Alan", LastName = lastName };
@@ -19,7 +19,7 @@ namespace RecruitmentAgency.Models.Cv.Tests
                 Assert.True(ada.Id > 0);
                 Assert.Equal(ada.Id + 1, alan.Id);
             }
-            using (var context = new dbDataContext(Database.Connect("SoftwareEngineeringTools")))
+            using (var context = new dbDataContext(Database.Connect("SoftwareEngineeringToolsConnectionString")))
             {
                 var names = context.PersonalDetails.Where(p => p.LastName == lastName).OrderBy(p => p.Id).Select(p => p.FirstName).ToList();
                 Assert.Equal(new[] { "Ada", "Alan" }, names);

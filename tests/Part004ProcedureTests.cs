@@ -50,6 +50,10 @@ namespace RecruitmentAgency.Models.Cv.Tests
                 Assert.Equal("1815-12-10", person.Dob);
                 Assert.True(person.Female);
                 Assert.Equal("12 St James's Square", context.up_GetAddress(personId).Single().StreetAddressOne);
+                var nowhere = "Nowhere " + Guid.NewGuid();
+                Assert.Equal(0, context.up_UpdatePersonalDetails(int.MaxValue, "Mrs", "Augusta", "Ada", "King", "a@k.org", null, null, true,
+                    "Work permit", "Phone", "07", null, "1815-12-10", 2, 1, nowhere, null, "SW1", "London", null));
+                Assert.Equal(0, context.addresses.Count(a => a.StreetAddressOne == nowhere));
             }
         }
 

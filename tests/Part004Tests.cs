@@ -9,7 +9,7 @@ namespace RecruitmentAgency.Models.Cv.Tests
     public class Part004Tests
     {
         internal static RecruitmentDatabaseDataContext Connect()
-            => new RecruitmentDatabaseDataContext(Database.Connect("appuser_RecruitmentAgency"));
+            => new RecruitmentDatabaseDataContext(Database.Connect("appuser_RecruitmentAgencyConnectionString1"));
 
         static person NewPerson(RecruitmentDatabaseDataContext context, string username)
             => new person
