@@ -37,11 +37,12 @@ namespace RecruitmentAgency.Models.Cv.Tests
         {
             using (var context = Part004Tests.Connect())
             {
+                int Update(int id, string streetAddress)
+                    => context.up_UpdatePersonalDetails(id, "Mrs", "Augusta", "Ada", "King", "a@k.org", null, null, true,
+                        "Work permit", "Phone", "07", null, "1815-12-10", 2, 1, streetAddress, null, "SW1", "London", null);
                 var personId = Register(context, "upd" + Guid.NewGuid());
-                Assert.Equal(1, context.up_UpdatePersonalDetails(personId, "Mrs", "Augusta", "Ada", "King", "a@k.org", null, null, true,
-                    "Work permit", "Phone", "07", null, "1815-12-10", 2, 1, "1 St James's Square", null, "SW1", "London", null));
-                context.up_UpdatePersonalDetails(personId, "Mrs", "Augusta", "Ada", "King", "a@k.org", null, null, true,
-                    "Work permit", "Phone", "07", null, "1815-12-10", 2, 1, "12 St James's Square", null, "SW1", "London", null);
+                Assert.Equal(1, Update(personId, "1 St James's Square"));
+                Update(personId, "12 St James's Square");
                 var person = context.up_GetPerson(personId).Single();
                 Assert.Equal("King", person.LastName);
                 Assert.Equal("Mrs", person.Title);
@@ -51,8 +52,7 @@ namespace RecruitmentAgency.Models.Cv.Tests
                 Assert.True(person.Female);
                 Assert.Equal("12 St James's Square", context.up_GetAddress(personId).Single().StreetAddressOne);
                 var nowhere = "Nowhere " + Guid.NewGuid();
-                Assert.Equal(0, context.up_UpdatePersonalDetails(int.MaxValue, "Mrs", "Augusta", "Ada", "King", "a@k.org", null, null, true,
-                    "Work permit", "Phone", "07", null, "1815-12-10", 2, 1, nowhere, null, "SW1", "London", null));
+                Assert.Equal(0, Update(int.MaxValue, nowhere));
                 Assert.Equal(0, context.addresses.Count(a => a.StreetAddressOne == nowhere));
             }
         }
