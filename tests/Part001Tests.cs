@@ -35,6 +35,7 @@ namespace RecruitmentAgency.Models.Cv.Tests
             {
                 var test = context.Test.First(t => t.Value1 == value1);
                 Assert.Equal(id, test.Id);
+                test.Id = id;
                 test.Value2 = "second";
                 context.SaveChanges();
             }

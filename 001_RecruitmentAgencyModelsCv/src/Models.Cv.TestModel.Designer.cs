@@ -115,9 +115,12 @@ namespace RecruitmentAgency.Models.Cv
             }
             set
             {
-                ReportPropertyChanging("Id");
-                _Id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("Id");
+                if (_Id != value)
+                {
+                    ReportPropertyChanging("Id");
+                    _Id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Id");
+                }
             }
         }
         private global::System.Int32 _Id;
