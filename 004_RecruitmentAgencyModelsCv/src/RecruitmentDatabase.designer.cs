@@ -30,7 +30,7 @@ namespace RecruitmentAgency.Models.Cv
 			this._sector1 = default(EntityRef<sector1>);
 		}
 
-        [System.Data.Linq.Mapping.ColumnAttribute(Storage="_Job_JobId", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Job_JobId", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Job_JobId
 		{
 			get
